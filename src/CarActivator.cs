@@ -1,0 +1,4 @@
+public class CarActivator
+{
+	public static int EnemyIndex;
+}

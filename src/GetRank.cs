@@ -1,0 +1,4 @@
+public class GetRank
+{
+	public static int EnemyRank;
+}
