@@ -47,7 +47,6 @@ public class RaceTimer : MonoBehaviour
 	public virtual void StopTimer()
 	{
 		start = false;
-		PlayerPrefs.SetInt("MissionTime", TimeMiliSec);
 		if (GameManager.GameType == "Mission")
 		{
 			if (PlayerPrefs.HasKey("MissionTime"))
@@ -70,7 +69,7 @@ public class RaceTimer : MonoBehaviour
 			{
 				PlayerPrefs.SetInt("TrialTime", TimeMiliSec);
 			}
-			else
+			else if (!PlayerPrefs.HasKey("TrialTime"))
 			{
 				PlayerPrefs.SetInt("TrialTime", TimeMiliSec);
 			}

@@ -29,10 +29,12 @@ public class ScriptTests
 		var timer = new RaceTimer { TimeMiliSec = 41000 };
 		GameManager.GameType = "Mission";
 		timer.StopTimer();
-		Assert.Equal((41000, 0), (PlayerPrefs.GetInt("MissionTime"), PlayerPrefs.GetInt("TrialTime")));
+		Assert.Equal(0, PlayerPrefs.GetInt("TrialTime"));
 		GameManager.GameType = "Trial";
 		timer.StopTimer();
-		Assert.Equal(41000, PlayerPrefs.GetInt("TrialTime"));
+		timer.TimeMiliSec++;
+		timer.StopTimer();
+		Assert.Equal((41000, 41000), (PlayerPrefs.GetInt("MissionTime"), PlayerPrefs.GetInt("TrialTime")));
 	}
 
 	[Theory]
