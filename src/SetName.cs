@@ -35,7 +35,7 @@ public class SetName : MonoBehaviour
 			BottomBar.SetActive (true);
 			ExitButton.SetActive (true);
 			SPecs.SetActive (true);
-			MainButton.gameObject.SetActive (false);
+			MainButton.SetActive (false);
 		
 		}
 	}

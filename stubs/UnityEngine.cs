@@ -15,7 +15,6 @@ public class MonoBehaviour
 public class GameObject
 {
 	public bool activeSelf = true;
-	public GameObject gameObject { get { return this; } }
 	public void SetActive(bool value) { activeSelf = value; }
 }
 
